@@ -1,0 +1,13 @@
+using Microsoft.AspNetCore.Mvc;
+using System.Threading.Tasks;
+
+namespace Alvomex.Web.Start.Areas.Portal.ViewComponents
+{
+    public class Breadcrumbs : ViewComponent
+    {
+        public async Task<IViewComponentResult> InvokeAsync()
+        {
+            return View();
+        }
+    }
+}
